@@ -12,7 +12,7 @@ namespace QuariDor
             this.Agreements = new HashSet<Agreement>();
             this.ContactPhones = new HashSet<ContactPhone>();
             // Contact1 and Contact2 are the two ends of a self-reference. Contact1 holds the
-            // children and Contact2 the single parent, matched by parent_id.
+            // children and Contact2 the single parent, matched by parentHolding_id.
             this.Contact1 = new HashSet<Contact>();
             this.ContactsDeliveryDays = new HashSet<ContactsDeliveryDay>();
             this.CorrectDebitores = new HashSet<CorrectDebitore>();
