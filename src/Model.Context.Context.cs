@@ -1,6 +1,7 @@
 namespace QuariDor
 {
     using System.Data.Entity;
+    using System.Data.Entity.Core.EntityClient;
     using System.Data.Entity.Infrastructure;
     using System.Data.SqlClient;
     
@@ -105,12 +106,16 @@ namespace QuariDor
         /// <summary>
         /// Builds an Entity Framework connection string around a plain SQL Server one, so the
         /// model's csdl, ssdl and msl resources are found without a named entry in the config file.
-        /// The argument is placed inside double quotes unescaped, so a connection string that
-        /// itself contains a double quote would end the provider part early and make the result
-        /// unparsable.
+        /// The builder quotes the argument, so a connection string that itself contains a double
+        /// quote stays whole.
         /// </summary>
         public QuariDorContext(string connection) 
-            : base("metadata=res://*/RallerioImport.csdl|res://*/RallerioImport.ssdl|res://*/RallerioImport.msl;provider=System.Data.SqlClient;provider connection string=\"" + connection + "\"")
+            : base(new EntityConnectionStringBuilder
+            {
+                Metadata = "res://*/RallerioImport.csdl|res://*/RallerioImport.ssdl|res://*/RallerioImport.msl",
+                Provider = "System.Data.SqlClient",
+                ProviderConnectionString = connection
+            }.ConnectionString)
         {
             
         }

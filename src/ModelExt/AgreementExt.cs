@@ -69,9 +69,9 @@ namespace QuariDor.ModelExt
             int sign = isPositive ? 1 : -1;
             foreach (var delivery in deliveries)
             {
-                decimal delta = Math.Min(isPositive ? delivery.sumAll - delivery.paymentSum??0 : delivery.paymentSum??0, (decimal)sign * currentBalance);
+                decimal delta = Math.Min(isPositive ? delivery.sumAll - (delivery.paymentSum??0) : delivery.paymentSum??0, (decimal)sign * currentBalance);
                 currentBalance -= sign*delta;
-                delivery.paymentSum += sign * delta;
+                delivery.paymentSum = (delivery.paymentSum??0) + sign * delta;
                 if(sign * currentBalance <=0)return;
             }
         }
@@ -86,7 +86,7 @@ namespace QuariDor.ModelExt
         /// </summary>
         public static bool IsDocumentAccountingWithHolding(this Agreement agreement)
         {
-            if(agreement.Contact.parentHolding_id != null)
+            if(agreement.Contact?.parentHolding_id != null)
                 return  agreement.Contact.Contact2.Agreements.First(el=>el.isBase).isDocumentAccounting;
             return agreement.isDocumentAccounting;
         }

@@ -55,8 +55,25 @@ namespace QuariDor.Tests
         }
 
         [Fact]
+        public void ChangeBalance_PositiveSumPaysADeliveryWithNoPaymentYet()
+        {
+            var agreement = new Agreement { balance = -10 };
+            var deliveries = new List<Delivery>
+            {
+                new Delivery { sumAll = 30, paymentSum = null },
+                new Delivery { sumAll = 100, paymentSum = null },
+            };
+
+            agreement.ChangeBalance(null, 50, deliveries.AsQueryable());
+
+            Assert.Equal(new decimal?[] { 30, 20 }, deliveries.Select(d => d.paymentSum));
+        }
+
+        [Fact]
         public void IsDocumentAccountingWithHolding_HoldingsBaseAgreementDecides()
         {
+            Assert.True(new Agreement { isDocumentAccounting = true, Contact = null }.IsDocumentAccountingWithHolding());
+
             var own = new Agreement { isDocumentAccounting = true, Contact = new Contact() };
             Assert.True(own.IsDocumentAccountingWithHolding());
 

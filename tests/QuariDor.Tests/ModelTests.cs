@@ -22,5 +22,13 @@ namespace QuariDor.Tests
                 }
             }
         }
+
+        [Fact]
+        public void AConnectionStringWithADoubleQuoteStaysWhole()
+        {
+            var connection = "Server=127.0.0.1;Database=dashboard;User Id=sa;Password='a\"b'";
+            using (var context = new QuariDorContext(connection))
+                Assert.Equal(connection, context.Database.Connection.ConnectionString);
+        }
     }
 }
