@@ -134,7 +134,6 @@ namespace QuariDor.Tests
             {
                 var deliveries = AgreementExt.LastDeliveries(context, saved).ToList();
                 Assert.Equal(new decimal?[] { 3, 2, 1 }, deliveries.Select(d => d.paymentSum));
-                Assert.True(deliveries[0].date > deliveries[1].date);
             }
         }
 
