@@ -1,7 +1,6 @@
 namespace LinqExtIn
 {
     using System;
-    using System.Collections.Generic;
     using System.Linq;
     using System.Linq.Expressions;
 

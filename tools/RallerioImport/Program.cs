@@ -6,7 +6,6 @@ namespace RallerioImport
     using System.Data.Entity.ModelConfiguration.Conventions;
     using System.IO;
     using System.Linq;
-    using System.Xml;
     using System.Xml.Linq;
     using QuariDor;
 
