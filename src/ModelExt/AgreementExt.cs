@@ -9,7 +9,7 @@ namespace QuariDor.ModelExt
 	{
 		public static Agreement ByDate(this IQueryable<Agreement> agreemets, DateTime date, string agreementKey) {
 
-			return ByKey(agreemets, agreementKey).
+			return ByKey(agreemets, agreementKey).Where(el => el.date <= date).
 				LastOfGroup(agreement =>agreement.key, agr=>agr.id).SingleOrDefault();
 		}
 		public static IQueryable<Agreement> ByDate(this IQueryable<Agreement> agreemets, DateTime date)

@@ -84,7 +84,7 @@ namespace QuariDor.Tests
         }
 
         [Fact]
-        public void ByDateAndKey_GivesTheLastVersionOfThatKey()
+        public void ByDateAndKey_GivesTheLastVersionOfThatKeyUpToTheDate()
         {
             var key = Guid.NewGuid().ToString();
             int last;
@@ -101,9 +101,10 @@ namespace QuariDor.Tests
 
             using (var context = new QuariDorContext(connection))
             {
-                var agreement = context.Agreements.ByDate(new DateTime(2026, 4, 1), key);
+                var agreement = context.Agreements.ByDate(new DateTime(2026, 4, 5), key);
                 Assert.Equal(last, agreement.id);
                 Assert.Equal("v2", agreement.name);
+                Assert.Equal("v1", context.Agreements.ByDate(new DateTime(2026, 4, 2), key).name);
                 Assert.Null(context.Agreements.ByDate(new DateTime(2026, 4, 1), Guid.NewGuid().ToString()));
             }
         }
