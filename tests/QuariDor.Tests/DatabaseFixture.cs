@@ -29,8 +29,7 @@ namespace QuariDor.Tests
         {
             using (var context = new QuariDorContext(Connection))
             {
-                if (context.Database.Exists())
-                    context.Database.Delete();
+                context.Database.Delete();
                 context.Database.Create();
             }
         }
