@@ -7,14 +7,14 @@ namespace QuariDor.ModelExt
 {
 	public static class AgreementExt 
 	{
-		public static Agreement ByDate(this IQueryable<Agreement> agreemets, DateTime date, string agreementKey) {
+		public static Agreement ByDate(this IQueryable<Agreement> agreements, DateTime date, string agreementKey) {
 
-			return ByKey(agreemets, agreementKey).Where(el => el.date <= date).
+			return ByKey(agreements, agreementKey).Where(el => el.date <= date).
 				LastOfGroup(agreement =>agreement.key, agr=>agr.id).SingleOrDefault();
 		}
-		public static IQueryable<Agreement> ByDate(this IQueryable<Agreement> agreemets, DateTime date)
+		public static IQueryable<Agreement> ByDate(this IQueryable<Agreement> agreements, DateTime date)
 		{
-			return agreemets.Where(el => el.date == date);
+			return agreements.Where(el => el.date == date);
 		}
 
 		/// <summary>
@@ -25,9 +25,9 @@ namespace QuariDor.ModelExt
 			if (agreement.recalculateFromDate == null || date < agreement.recalculateFromDate)
 				agreement.recalculateFromDate = date;
 		}
-		public static IEnumerable<Agreement> ByDate(this IEnumerable<Agreement> agreemets, DateTime date)
+		public static IEnumerable<Agreement> ByDate(this IEnumerable<Agreement> agreements, DateTime date)
 		{
-			return agreemets.Where(el => el.date == date);
+			return agreements.Where(el => el.date == date);
 		}
      
         private static IQueryable<Agreement> ByKey(this IQueryable<Agreement> agreements, string agreementKey)
@@ -69,7 +69,7 @@ namespace QuariDor.ModelExt
             int sign = isPositive ? 1 : -1;
             foreach (var delivery in deliveries)
             {
-                decimal delta = Math.Min(isPositive ? delivery.sumAll - (delivery.paymentSum??0) : delivery.paymentSum??0, (decimal)sign * currentBalance);
+                decimal delta = Math.Min(isPositive ? delivery.sumAll - (delivery.paymentSum??0) : delivery.paymentSum??0, sign * currentBalance);
                 currentBalance -= sign*delta;
                 delivery.paymentSum = (delivery.paymentSum??0) + sign * delta;
                 if(sign * currentBalance <=0)return;
@@ -78,7 +78,7 @@ namespace QuariDor.ModelExt
 
         public static IOrderedQueryable<Delivery>  LastDeliveries(QuariDorContext dataContext, Agreement agreement)
         {
-            return dataContext.Deliveries.Where(el => el.agreement_id == agreement.id).OrderByDescending(delivery1 => delivery1.date);
+            return dataContext.Deliveries.Where(el => el.agreement_id == agreement.id).OrderByDescending(delivery => delivery.date);
         }
         /// <summary>
         /// With a parent holding, the holding's base agreement decides. First throws if it has
